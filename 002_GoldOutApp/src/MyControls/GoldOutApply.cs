@@ -146,6 +146,8 @@ namespace GoldOutApp.MyControls
         private void QueryFundsInfo(object state)
         {
             FirmInfoResponseVO response = Global.TradeLibrary.GetFirmInfo(Global.UserID);
+            while (!this.IsHandleCreated)
+                Thread.Sleep(100);
             // The query runs on the thread pool, so the result is applied through Invoke on the UI
             // thread.
             this.Invoke(DelSetBalance, response);
