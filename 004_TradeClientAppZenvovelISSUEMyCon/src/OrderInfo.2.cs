@@ -8,7 +8,7 @@ using OwnDrawControl.Zenvovel.Control.MyComboBox;
 using OwnDrawControl.Zenvovel.Control.MyNumericUpDown;
 using TradeInterface.Zenvovel.ISSUE.DataVO;
 using TradeClientApp.Zenvovel.ISSUE.Operator.Manager;
-using TradeClientApp.Zenvovel.ISSUE.Library.InterFace;
+using static GoldOutApp.Lib.InterFace;
 
 namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 {

@@ -771,7 +771,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             {
                 commodityCode = market + "_" + commodityCode;
             }
-            Library.InterFace.CommodityInfoEventArgs e = new Library.InterFace.CommodityInfoEventArgs(commodityCode, "MinLineEvent");
+            GoldOutApp.Lib.InterFace.CommodityInfoEventArgs e = new GoldOutApp.Lib.InterFace.CommodityInfoEventArgs(commodityCode, "MinLineEvent");
             linkageCallBack(e);
         }
 
