@@ -20,6 +20,8 @@ public class GoldOutAppTests : IDisposable
         Global.MarketID = "1";
         Global.TradeLibrary = new TradeLibrary();
         apply = new GoldOutApply();
+        // The balance query queued by the constructor answers before the window exists.
+        System.Threading.Thread.Sleep(300);
         window = Ui.Show(apply);
         Ui.Until(() => Text("lbUsableFundVal") != "");
     }
@@ -78,6 +80,8 @@ public class GoldOutAppTests : IDisposable
 
         Amount.Text = "1250";
         Assert.False(Ui.Get<Label>(apply, "lblCardTip").Visible);
+        // The proceeds follow the whole notes: 12 × 100 less the fee.
+        Assert.Equal("1198", Text("lb6"));
         Ui.Call(apply, "txtOut_Leave", Amount, EventArgs.Empty);
         Assert.Equal("1200", Amount.Text);
         Assert.True(Ui.Get<Label>(apply, "lblCardTip").Visible);
@@ -123,7 +127,7 @@ public class GoldOutAppTests : IDisposable
     [Fact]
     public void ConfirmingResaleSendsTheOrderAndRefreshesTheBalance()
     {
-        Amount.Text = "1200";
+        Amount.Text = "1250";
         var seen = Ui.Modal(2, () => Ui.Get<Button>(apply, "btnConfirm").PerformClick(), ConfirmDialogs);
         // The dialog shows the count and the proceeds after the fee, then the success message.
         Assert.Contains("1198", seen[0]);

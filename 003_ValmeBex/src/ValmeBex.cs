@@ -299,16 +299,16 @@ namespace ValmeBex
                 index = Tools.StrToInt(strCurNetcomServerIndex);
                 ipNode = root.SelectSingleNode("AllNetcomServer");
             }
-            // An index of -1 picks a server at random. Random.Next(n) returns 0 to n-1, so a list
-            // of 3 servers gives 0, 1 or 2.
-            if (index == -1)
+            // The index counts the server elements of the list only, so an XML comment takes no
+            // position. An index of -1, or one outside the list, picks a server at random.
+            // Random.Next(n) returns 0 to n-1, so a list of 3 servers gives 0, 1 or 2.
+            XmlNodeList servers = ipNode.SelectNodes("*");
+            if (index < 0 || index >= servers.Count)
             {
-                index = new Random().Next(ipNode.ChildNodes.Count);
+                index = new Random().Next(servers.Count);
             }
 
-            // The index counts all child nodes of the server list, so an XML comment placed in the
-            // list also takes up a position.
-            XmlElement telecomOrNetcomServer = (XmlElement)ipNode.ChildNodes[index];
+            XmlElement telecomOrNetcomServer = (XmlElement)servers[index];
             if (telecomOrNetcomServer.SelectSingleNode("IPAddress") != null)
             {
                 this.myIpAddress = ((XmlElement)telecomOrNetcomServer.SelectSingleNode("IPAddress")).InnerText.Trim();

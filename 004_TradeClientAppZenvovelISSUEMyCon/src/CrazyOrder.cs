@@ -431,16 +431,17 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 			setOrderInfo = new SetOrderInfo(SetInfo);
 			HandleCreated();
 			// Invoke is synchronous, so this pool thread stays busy until SetInfo has finished.
-			this.Invoke(setOrderInfo, new object[] { responseVO });
+			if (!this.IsDisposed)
+				this.Invoke(setOrderInfo, new object[] { responseVO });
 		}
 
 		/// <summary>
-		/// Polls every 100 ms until the window handle exists, because Invoke needs a handle. It
-		/// blocks the calling pool thread for as long as that takes.
+		/// Polls every 100 ms until the window handle exists, because Invoke needs a handle, or
+		/// until the form is closed. It blocks the calling pool thread for as long as that takes.
 		/// </summary>
 		private void HandleCreated()
 		{
-			while (!this.IsHandleCreated)
+			while (!this.IsHandleCreated && !this.IsDisposed)
 				Thread.Sleep(100);
 		}
 
@@ -514,7 +515,8 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 			CommodityInfo commodityInfo = operationManager.orderOperator.GetCommodityInfo((string)o);
 			setMessage = new SetMessage(CommdityInfo);
 			HandleCreated();
-			this.Invoke(setMessage, new object[] { commodityInfo });
+			if (!this.IsDisposed)
+				this.Invoke(setMessage, new object[] { commodityInfo });
 		}
 
 		private void CommdityInfo(CommodityInfo commodityInfo)

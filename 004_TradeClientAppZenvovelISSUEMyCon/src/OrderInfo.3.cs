@@ -82,7 +82,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
         private void HandleCreated()
         {
-            while (!this.IsHandleCreated)
+            while (!this.IsHandleCreated && !this.IsDisposed)
                 Thread.Sleep(100);
         }
 

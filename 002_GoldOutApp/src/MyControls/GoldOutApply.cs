@@ -24,6 +24,8 @@ namespace GoldOutApp.MyControls
         private SetBalance DelSetBalance;
         //点击模式
         private int clickModle = 1;
+        //已提交委托的模式
+        private int orderModle = 1;
 
 
         public GoldOutApply()
@@ -43,9 +45,9 @@ namespace GoldOutApp.MyControls
         private void SetBalanceValue(FirmInfoResponseVO response)
         {
             txtCard.Text = response.UsableFund.ToString();
-            // The maximum note count is the usable fund divided by 100 and truncated; for example,
-            // 1,250.5 gives 12.
-            txtMax.Text = Global.ToTraditionalChinese("航天钞（提出）最大数量" + ((int)(response.UsableFund / 100)).ToString());
+            // The maximum note count is the usable fund divided by the mode's divisor (100, or 103
+            // for physical collection) and truncated; for example, 1,250.5 gives 12 at 100.
+            txtMax.Text = Global.ToTraditionalChinese("航天钞（提出）最大数量" + ((int)(response.UsableFund / (clickModle == 2 ? 103 : 100))).ToString());
             lbUsableFundVal.Text = (response.UsableFund).ToString() + "CNH";
             lbMarketValueVal.Text = (response.MarketValue).ToString() + "CNH";
             lbDesirableFundVal.Text = (response.DesirableFund).ToString() + "CNH";
@@ -58,8 +60,8 @@ namespace GoldOutApp.MyControls
             QueryBalance();
             if (responseInfo.RetCode == 0)
             {
-                // The mode is read when the reply arrives, not when the order was sent.
-                if (clickModle == 2)
+                // The mode is the one the order was sent with, not the one selected now.
+                if (orderModle == 2)
                 {
                     MessageBox.Show(Global.ToTraditionalChinese("实物提货成功！"), Global.ToTraditionalChinese("提示"), MessageBoxButtons.OK);
                     ClearData();
@@ -221,6 +223,7 @@ namespace GoldOutApp.MyControls
             orderRequest.SettleBasis = 1;
             orderRequest.IsAnonymous = 1;
             // Mode 1 sends the notes for automatic resale. Mode 2 asks for physical collection.
+            orderModle = clickModle;
             if (clickModle == 1)
             {
                 orderRequest.IsPhysical = 0;
@@ -277,9 +280,9 @@ namespace GoldOutApp.MyControls
                 txtMax.Visible = false;
                 long out1 = Convert.ToInt64(txtOut.Text) / 100;
                 textBox1.Text = Global.ToTraditionalChinese("航天钞（提出）数量" + out1.ToString());
-                // lb6 shows the proceeds after the flat 2-per-request fee from lb8, floored at
-                // zero; for example, 500 shows 498.
-                double d = Convert.ToDouble(txtOut.Text) - 2;
+                // lb6 shows the whole notes' proceeds after the flat 2-per-request fee from lb8,
+                // floored at zero; for example, 500 shows 498 and 550 also shows 498.
+                double d = out1 * 100 - 2;
                 if (d < 0)
                     d = 0;
                 lb4.Text = lb2.Text = lb12.Text = out1.ToString();

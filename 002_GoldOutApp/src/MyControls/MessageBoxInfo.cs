@@ -50,10 +50,9 @@ namespace GoldOutApp.MyControls
             // Truncating division, so "350" gives 3. The text must parse as an integer here, so
             // "350.5" throws before the next line runs.
             long lmoneyshu = Convert.ToInt64(value) / 100;
-            // Proceeds are the full value minus the fee, not the count times 100. For "350" this
-            // shows 348 while the count shows 3. A negative result is clamped to 0, so "1" gives
-            // 0.
-            double lmoenyshou = Convert.ToDouble(value) - 2;
+            // Proceeds are the whole notes times 100 minus the fee, so "350" shows 298 beside the
+            // count 3. A negative result is clamped to 0, so "1" gives 0.
+            double lmoenyshou = lmoneyshu * 100 - 2;
             if (lmoenyshou < 0)
             {
                 lmoenyshou = 0;
