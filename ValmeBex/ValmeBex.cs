@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
-using System.ComponentModel;
 using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
 using PluginInterface;
-using ToolsLibrary.io;
 using ToolsLibrary.util;
 
 
@@ -280,16 +277,15 @@ namespace ValmeBex
 
             // Enable is read from the file, so a config can turn the plugin off even when it
             // loaded.
-            this.myIsEnable = ToolsLibrary.util.Tools.StrToBool(enableStr);
+            this.myIsEnable = Tools.StrToBool(enableStr);
             this.myText = textStr;
-            this.myHost.ConfigurationInfo.getSection("Systems");
             // A CurServer value of 0 selects the telecom server list. Any other value selects the
             // netcom list.
-            int IsTelecom = Tools.StrToInt((string)myHost.ConfigurationInfo.getSection("Systems")["CurServer"]);
+            int curServer = Tools.StrToInt(myHost.ConfigurationInfo.getSection("Systems")["CurServer"]);
 
             int index = -1;
             XmlNode ipNode = null;
-            if (IsTelecom == 0)//电信
+            if (curServer == 0)//电信
             {
                 index = Tools.StrToInt(strCurTelecomServerIndex);
                 ipNode = root.SelectSingleNode("AllTelecomServer");

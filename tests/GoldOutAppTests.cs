@@ -87,7 +87,7 @@ public class GoldOutAppTests : IDisposable
         Assert.True(Ui.Get<Label>(apply, "lblCardTip").Visible);
         Assert.Equal("12", Text("lb2"));
         Assert.Equal("1198", Text("lb6"));
-        Assert.Equal("航天鈔（提出）數量12", Text("textBox1"));
+        Assert.Equal("航天鈔（提出）數量12", Text("txtCount"));
 
         // Two digits are left for the confirm check; the proceeds never go below 0.
         Amount.Text = "1";

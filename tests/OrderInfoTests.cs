@@ -73,7 +73,7 @@ public class OrderInfoTests : IDisposable
         if (item.Owner == Get<ContextMenuStrip>("contextMenuStripNum"))
             Ui.Call(panel, "contextMenuStripNum_ItemClicked", item.Owner, e);
         else if (item.Owner == Get<ContextMenuStrip>("contextMenuStripNumS"))
-            Ui.Call(panel, "contextMenuStripNumS_ItemClicked_1", item.Owner, e);
+            Ui.Call(panel, "contextMenuStripNumS_ItemClicked", item.Owner, e);
         else
             item.PerformClick();
     }

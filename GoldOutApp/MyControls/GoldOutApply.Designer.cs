@@ -88,7 +88,7 @@ namespace GoldOutApp.MyControls
             this.lblTip = new System.Windows.Forms.Label();
             this.lblTitle = new System.Windows.Forms.Label();
             this.txtMax = new System.Windows.Forms.TextBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.txtCount = new System.Windows.Forms.TextBox();
             this.pnlApply.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbFour)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbThree)).BeginInit();
@@ -142,7 +142,7 @@ namespace GoldOutApp.MyControls
             this.pnlApply.Controls.Add(this.lblTip);
             this.pnlApply.Controls.Add(this.lblTitle);
             this.pnlApply.Controls.Add(this.txtMax);
-            this.pnlApply.Controls.Add(this.textBox1);
+            this.pnlApply.Controls.Add(this.txtCount);
             this.pnlApply.Location = new System.Drawing.Point(3, 70);
             this.pnlApply.Name = "pnlApply";
             this.pnlApply.Size = new System.Drawing.Size(840, 699);
@@ -928,18 +928,18 @@ namespace GoldOutApp.MyControls
             this.txtMax.Text = "航天钞（提出）最大购买量 - -";
             this.txtMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // textBox1
+            // txtCount
             // 
-            this.textBox1.BackColor = System.Drawing.Color.White;
-            this.textBox1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox1.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-            this.textBox1.ForeColor = System.Drawing.Color.Red;
-            this.textBox1.Location = new System.Drawing.Point(359, 131);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(221, 16);
-            this.textBox1.TabIndex = 25;
-            this.textBox1.Text = "航天钞（提出）数量 - -";
-            this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtCount.BackColor = System.Drawing.Color.White;
+            this.txtCount.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtCount.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.txtCount.ForeColor = System.Drawing.Color.Red;
+            this.txtCount.Location = new System.Drawing.Point(359, 131);
+            this.txtCount.Name = "txtCount";
+            this.txtCount.Size = new System.Drawing.Size(221, 16);
+            this.txtCount.TabIndex = 25;
+            this.txtCount.Text = "航天钞（提出）数量 - -";
+            this.txtCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // GoldOutApply
             // 
@@ -993,7 +993,7 @@ namespace GoldOutApp.MyControls
         private System.Windows.Forms.Label lblOutUnit;
         private System.Windows.Forms.TextBox txtOut;
         private System.Windows.Forms.Label lblOut;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox txtCount;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label lbFundTitle;
         private System.Windows.Forms.Button btnRefer;

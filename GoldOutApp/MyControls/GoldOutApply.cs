@@ -4,11 +4,10 @@ using System;
 using System.Windows.Forms;
 
 using System.Drawing;
-using System.Data;
 using System.Threading;
 using GoldOutApp.Lib;
+using TradeInterface.Zenvovel.ISSUE;
 using TradeInterface.Zenvovel.ISSUE.DataVO;
-using GoldOutApp;
 
 namespace GoldOutApp.MyControls
 {
@@ -48,10 +47,10 @@ namespace GoldOutApp.MyControls
             // The maximum note count is the usable fund divided by the mode's divisor (100, or 103
             // for physical collection) and truncated; for example, 1,250.5 gives 12 at 100.
             txtMax.Text = Global.ToTraditionalChinese("航天钞（提出）最大数量" + ((int)(response.UsableFund / (clickModle == 2 ? 103 : 100))).ToString());
-            lbUsableFundVal.Text = (response.UsableFund).ToString() + "CNH";
-            lbMarketValueVal.Text = (response.MarketValue).ToString() + "CNH";
-            lbDesirableFundVal.Text = (response.DesirableFund).ToString() + "CNH";
-            lbCurrentRightVal.Text = (response.CurrentRight).ToString() + "CNH";
+            lbUsableFundVal.Text = response.UsableFund.ToString() + "CNH";
+            lbMarketValueVal.Text = response.MarketValue.ToString() + "CNH";
+            lbDesirableFundVal.Text = response.DesirableFund.ToString() + "CNH";
+            lbCurrentRightVal.Text = response.CurrentRight.ToString() + "CNH";
         }
 
         private void SetOrdInfo(ResponseVO responseInfo)
@@ -130,7 +129,7 @@ namespace GoldOutApp.MyControls
             // The count line stays hidden until an amount other than zero is entered.
             if (string.IsNullOrEmpty(txtOut.Text) || txtOut.Text.Equals("0"))
             {
-                textBox1.Visible = false;
+                txtCount.Visible = false;
             }
         }
 
@@ -208,7 +207,7 @@ namespace GoldOutApp.MyControls
             OrderRequestVO orderRequest = new OrderRequestVO();
             orderRequest.UserID = Global.UserID;
             orderRequest.MarketID = Global.MarketID;
-            orderRequest.BuySell = 1;
+            orderRequest.BuySell = (int)BuySellState.买;
             orderRequest.CommodityID = "200001";
             //买卖委托中，单价乘以数量等于总额
             orderRequest.Price = 100;
@@ -220,7 +219,7 @@ namespace GoldOutApp.MyControls
             orderRequest.TargetFirmID = "";
             orderRequest.TargetOrderNO = "";
             orderRequest.CustomerID = Global.FirmID + "00";
-            orderRequest.SettleBasis = 1;
+            orderRequest.SettleBasis = (int)SettleBasis.货款;
             orderRequest.IsAnonymous = 1;
             // Mode 1 sends the notes for automatic resale. Mode 2 asks for physical collection.
             orderModle = clickModle;
@@ -270,16 +269,16 @@ namespace GoldOutApp.MyControls
             // maximum line instead of the count.
             if (string.IsNullOrEmpty(txtOut.Text) || txtOut.Text.Equals("0") || txtOut.Text.Equals("请输入100的整数倍"))
             {
-                textBox1.Visible = false;
+                txtCount.Visible = false;
                 txtMax.Visible = true;
                 lb4.Text = lb2.Text = lb6.Text = lb12.Text = "XX";
             }
             else
             {
-                textBox1.Visible = true;
+                txtCount.Visible = true;
                 txtMax.Visible = false;
                 long out1 = Convert.ToInt64(txtOut.Text) / 100;
-                textBox1.Text = Global.ToTraditionalChinese("航天钞（提出）数量" + out1.ToString());
+                txtCount.Text = Global.ToTraditionalChinese("航天钞（提出）数量" + out1.ToString());
                 // lb6 shows the whole notes' proceeds after the flat 2-per-request fee from lb8,
                 // floored at zero; for example, 500 shows 498 and 550 also shows 498.
                 double d = out1 * 100 - 2;
@@ -320,7 +319,7 @@ namespace GoldOutApp.MyControls
 
         private void txtOut_Enter(object sender, EventArgs e)
         {
-            txtOut.ForeColor = System.Drawing.Color.Black;
+            txtOut.ForeColor = Color.Black;
             // This clears the placeholder that Leave puts back in silver whenever the box is left
             // empty.
             if (txtOut.Text.Trim().Equals("请输入100的整数倍"))

@@ -147,25 +147,25 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             this.contextMenuStripLock.Name = "contextMenuStripLock";
             this.TsmNotLock.Name = "TsmNotLock";
             this.TsmNotLock.Text = "不锁定";
-            this.TsmNotLock.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.TsmNotLock.Click += new System.EventHandler(this.TsmNotLock_Click);
             this.TsmOne.Name = "TsmOne";
             this.TsmOne.Text = "对手一档";
-            this.TsmOne.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.TsmOne.Click += new System.EventHandler(this.TsmOne_Click);
             this.TsmTwo.Name = "TsmTwo";
             this.TsmTwo.Text = "对手二档";
-            this.TsmTwo.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.TsmTwo.Click += new System.EventHandler(this.TsmTwo_Click);
             this.TsmThree.Name = "TsmThree";
             this.TsmThree.Text = "对手三档";
-            this.TsmThree.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.TsmThree.Click += new System.EventHandler(this.TsmThree_Click);
             this.TsmFour.Name = "TsmFour";
             this.TsmFour.Text = "对手四档";
-            this.TsmFour.Click += new System.EventHandler(this.toolStripMenuItem5_Click);
+            this.TsmFour.Click += new System.EventHandler(this.TsmFour_Click);
             this.TsmFive.Name = "TsmFive";
             this.TsmFive.Text = "对手五档";
-            this.TsmFive.Click += new System.EventHandler(this.toolStripMenuItem6_Click);
+            this.TsmFive.Click += new System.EventHandler(this.TsmFive_Click);
             this.TsmUpStop.Name = "TsmUpStop";
             this.TsmUpStop.Text = "涨跌停价";
-            this.TsmUpStop.Click += new System.EventHandler(this.toolStripMenuItem7_Click);
+            this.TsmUpStop.Click += new System.EventHandler(this.TsmUpStop_Click);
             // 
             // contextMenuStripLockS
             // 
@@ -180,25 +180,25 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             this.contextMenuStripLockS.Name = "contextMenuStripLockS";
             this.TsmNotLockS.Name = "TsmNotLockS";
             this.TsmNotLockS.Text = "不锁定";
-            this.TsmNotLockS.Click += new System.EventHandler(this.toolStripMenuItem16_Click);
+            this.TsmNotLockS.Click += new System.EventHandler(this.TsmNotLockS_Click);
             this.TsmOneS.Name = "TsmOneS";
             this.TsmOneS.Text = "对手一档";
-            this.TsmOneS.Click += new System.EventHandler(this.toolStripMenuItem17_Click);
+            this.TsmOneS.Click += new System.EventHandler(this.TsmOneS_Click);
             this.TsmTwoS.Name = "TsmTwoS";
             this.TsmTwoS.Text = "对手二档";
-            this.TsmTwoS.Click += new System.EventHandler(this.toolStripMenuItem18_Click);
+            this.TsmTwoS.Click += new System.EventHandler(this.TsmTwoS_Click);
             this.TsmThreeS.Name = "TsmThreeS";
             this.TsmThreeS.Text = "对手三档";
-            this.TsmThreeS.Click += new System.EventHandler(this.toolStripMenuItem19_Click);
+            this.TsmThreeS.Click += new System.EventHandler(this.TsmThreeS_Click);
             this.TsmFourS.Name = "TsmFourS";
             this.TsmFourS.Text = "对手四档";
-            this.TsmFourS.Click += new System.EventHandler(this.toolStripMenuItem20_Click);
+            this.TsmFourS.Click += new System.EventHandler(this.TsmFourS_Click);
             this.TsmFiveS.Name = "TsmFiveS";
             this.TsmFiveS.Text = "对手五档";
-            this.TsmFiveS.Click += new System.EventHandler(this.toolStripMenuItem21_Click);
+            this.TsmFiveS.Click += new System.EventHandler(this.TsmFiveS_Click);
             this.TsmUpStopS.Name = "TsmUpStopS";
             this.TsmUpStopS.Text = "涨跌停价";
-            this.TsmUpStopS.Click += new System.EventHandler(this.toolStripMenuItem22_Click);
+            this.TsmUpStopS.Click += new System.EventHandler(this.TsmUpStopS_Click);
             // 
             // contextMenuStripNum
             // 
@@ -242,7 +242,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             this.TsmNumSixthS,
             this.TsmNumDefineS});
             this.contextMenuStripNumS.Name = "contextMenuStripNumS";
-            this.contextMenuStripNumS.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.contextMenuStripNumS_ItemClicked_1);
+            this.contextMenuStripNumS.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.contextMenuStripNumS_ItemClicked);
             this.TsmNumNotLockS.Name = "TsmNumNotLockS";
             this.TsmNumNotLockS.Text = "不锁定";
             this.TsmNumFullS.Name = "TsmNumFullS";

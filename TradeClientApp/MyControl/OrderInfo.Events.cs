@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
@@ -41,22 +40,20 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
         /// Moves the cursor of a numeric field one place left or right for the arrow keys. A null
         /// field is ignored.
         /// </summary>
-        private void SetPosition(System.Windows.Forms.NumericUpDown NudPriceB, System.Windows.Forms.Keys keyData)
+        private void SetPosition(NumericUpDown numericBox, Keys keyData)
         {
             int curpostion = 0;
-            if (NudPriceB != null)
+            if (numericBox != null)
             {
-                System.Windows.Forms.NumericUpDown NudPriceTemp = NudPriceB as System.Windows.Forms.NumericUpDown;
-
                 // Controls[1] is taken as the inner TextBox of the NumericUpDown; the cast throws
                 // if the child order differs, since it is a direct cast rather than "as".
-                System.Windows.Forms.TextBox tex = (System.Windows.Forms.TextBox)NudPriceTemp.Controls[1];
+                TextBox tex = (TextBox)numericBox.Controls[1];
                 // When the whole text is selected, as after tabbing into the field, the cursor is
                 // treated as sitting at the end, so Left steps back from the last character
                 // instead of from the start of the selection.
-                if (tex.SelectedText == NudPriceTemp.Text)
+                if (tex.SelectedText == numericBox.Text)
                 {
-                    curpostion = NudPriceTemp.Text.Length;
+                    curpostion = numericBox.Text.Length;
                 }
                 else
                 {
@@ -68,9 +65,9 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
                     curpostion = curpostion + 1;
                     // Right is clamped to the text length, so pressing it at the end leaves the
                     // cursor at the end; for text "12.5" the largest position is 4.
-                    if (curpostion > NudPriceB.Text.Length)
+                    if (curpostion > numericBox.Text.Length)
                     {
-                        curpostion = NudPriceB.Text.Length;
+                        curpostion = numericBox.Text.Length;
                     }
                 }
                 else if (keyData == Keys.Left)//当按左键时
@@ -85,7 +82,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
                 }
                 // Selecting with length zero collapses any selection to a bare cursor; keys other
                 // than Left and Right still land here and only clear the selection.
-                NudPriceTemp.Select(curpostion, 0);
+                numericBox.Select(curpostion, 0);
             }
 
         }

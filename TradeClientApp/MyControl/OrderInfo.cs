@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using OwnDrawControl.Zenvovel.Control.MyComboBox;
@@ -139,7 +138,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
         }
 
         //价格部分
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void TsmNotLock_Click(object sender, EventArgs e)
         {
             // On this panel State 0 or 3 means the buy side and 1 the sell side; any other State
             // only moves the menu check.
@@ -157,7 +156,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
         }
 
         //郑商所是卖一
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void TsmOne_Click(object sender, EventArgs e)
         {
 
             // A buy price is taken from the ask (S) labels and a sell price from the bid (B)
@@ -177,7 +176,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             AddCheck(contextMenuStripLock, TsmOne);
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void TsmTwo_Click(object sender, EventArgs e)
         {
             if (State == 0||State==3)
             {
@@ -194,7 +193,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             AddCheck(contextMenuStripLock, TsmTwo);
         }
 
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void TsmThree_Click(object sender, EventArgs e)
         {
             if (State == 0||State==3)
             {
@@ -211,7 +210,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             AddCheck(contextMenuStripLock, TsmThree);
         }
 
-        private void toolStripMenuItem5_Click(object sender, EventArgs e)
+        private void TsmFour_Click(object sender, EventArgs e)
         {
 
             if (State == 0||State==3)
@@ -249,7 +248,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
         }
 
-        private void toolStripMenuItem6_Click(object sender, EventArgs e)
+        private void TsmFive_Click(object sender, EventArgs e)
         {
             if (State == 0||State==3)
             {
@@ -266,7 +265,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             AddCheck(contextMenuStripLock, TsmFive);
         }
 
-        private void toolStripMenuItem7_Click(object sender, EventArgs e)
+        private void TsmUpStop_Click(object sender, EventArgs e)
         {
             if (State == 0 || State == 3)
             {
@@ -395,7 +394,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
         //价格部分
 
-        private void toolStripMenuItem16_Click(object sender, EventArgs e)
+        private void TsmNotLockS_Click(object sender, EventArgs e)
         {
             IniData.GetInstance().DefaultSellPrice = 0;
             NudPriceS.Value = 0;
@@ -404,7 +403,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
         }
 
         //郑商所是卖一
-        private void toolStripMenuItem17_Click(object sender, EventArgs e)
+        private void TsmOneS_Click(object sender, EventArgs e)
         {
             IniData.GetInstance().DefaultSellPrice = 1;
             Global.OrderSell = true;
@@ -412,7 +411,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             NudPriceS.Value = StrToDecimal(labOnePriceB.Text);
         }
 
-        private void toolStripMenuItem18_Click(object sender, EventArgs e)
+        private void TsmTwoS_Click(object sender, EventArgs e)
         {
             IniData.GetInstance().DefaultSellPrice = 2;
             Global.OrderSell = true;
@@ -421,7 +420,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
         }
 
-        private void toolStripMenuItem19_Click(object sender, EventArgs e)
+        private void TsmThreeS_Click(object sender, EventArgs e)
         {
             IniData.GetInstance().DefaultSellPrice = 3;
             Global.OrderSell = true;
@@ -429,7 +428,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             NudPriceS.Value = StrToDecimal(labThreePriceB.Text);
         }
 
-        private void toolStripMenuItem20_Click(object sender, EventArgs e)
+        private void TsmFourS_Click(object sender, EventArgs e)
         {
             // As on the buy panel, SetHQTrading "3" turns the fourth item into the down-limit
             // price with code 6.
@@ -447,7 +446,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             AddCheck(contextMenuStripLockS, TsmFourS);
         }
 
-        private void toolStripMenuItem21_Click(object sender, EventArgs e)
+        private void TsmFiveS_Click(object sender, EventArgs e)
         {
             IniData.GetInstance().DefaultSellPrice = 5;
             Global.OrderSell = true;
@@ -457,7 +456,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
         }
 
-        private void toolStripMenuItem22_Click(object sender, EventArgs e)
+        private void TsmUpStopS_Click(object sender, EventArgs e)
         {
 
             IniData.GetInstance().DefaultSellPrice = 6;
@@ -472,7 +471,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
 
         //数量部分
-        private void contextMenuStripNumS_ItemClicked_1(object sender, ToolStripItemClickedEventArgs e)
+        private void contextMenuStripNumS_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             // Same name-to-code mapping as the buy menu, with an S suffix on every item name.
             switch (e.ClickedItem.Name)
