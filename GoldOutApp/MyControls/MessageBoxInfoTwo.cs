@@ -122,8 +122,8 @@ namespace GoldOutApp.MyControls
             // 
             this.lb5.AutoSize = true;
             this.lb5.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lb5.Font = new System.Drawing.Font("宋体", 14F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-            this.lb5.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
+            this.lb5.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 0);
+            this.lb5.ForeColor = System.Drawing.Color.FromArgb(67, 78, 96);
             this.lb5.Location = new System.Drawing.Point(0, 0);
             this.lb5.Name = "lb5";
             this.lb5.Size = new System.Drawing.Size(119, 14);
@@ -144,8 +144,8 @@ namespace GoldOutApp.MyControls
             // 
             this.lb3.AutoSize = true;
             this.lb3.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lb3.Font = new System.Drawing.Font("宋体", 14F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-            this.lb3.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
+            this.lb3.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 0);
+            this.lb3.ForeColor = System.Drawing.Color.FromArgb(67, 78, 96);
             this.lb3.Location = new System.Drawing.Point(252, 0);
             this.lb3.Name = "lb3";
             this.lb3.Size = new System.Drawing.Size(322, 14);
@@ -155,11 +155,11 @@ namespace GoldOutApp.MyControls
             // lb2
             // 
             this.lb2.AutoSize = true;
-            this.lb2.DisabledLinkColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
+            this.lb2.DisabledLinkColor = System.Drawing.Color.FromArgb(67, 78, 96);
             this.lb2.Dock = System.Windows.Forms.DockStyle.Left;
             this.lb2.Font = new System.Drawing.Font("宋体", 10.5F);
-            this.lb2.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
-            this.lb2.LinkColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
+            this.lb2.ForeColor = System.Drawing.Color.FromArgb(67, 78, 96);
+            this.lb2.LinkColor = System.Drawing.Color.FromArgb(67, 78, 96);
             this.lb2.Location = new System.Drawing.Point(231, 0);
             this.lb2.Name = "lb2";
             this.lb2.Size = new System.Drawing.Size(21, 14);
@@ -171,8 +171,8 @@ namespace GoldOutApp.MyControls
             // 
             this.lb1.AutoSize = true;
             this.lb1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lb1.Font = new System.Drawing.Font("宋体", 14F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-            this.lb1.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
+            this.lb1.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 0);
+            this.lb1.ForeColor = System.Drawing.Color.FromArgb(67, 78, 96);
             this.lb1.Location = new System.Drawing.Point(0, 0);
             this.lb1.Name = "lb1";
             this.lb1.Size = new System.Drawing.Size(231, 14);
@@ -181,9 +181,9 @@ namespace GoldOutApp.MyControls
             // 
             // btnConfirm
             // 
-            this.btnConfirm.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(64)), ((System.Byte)(76)), ((System.Byte)(106)));
+            this.btnConfirm.BackColor = System.Drawing.Color.FromArgb(64, 76, 106);
             this.btnConfirm.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnConfirm.Font = new System.Drawing.Font("宋体", 14F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
+            this.btnConfirm.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 0);
             this.btnConfirm.ForeColor = System.Drawing.Color.White;
             this.btnConfirm.Location = new System.Drawing.Point(501, 92);
             this.btnConfirm.Name = "btnConfirm";
@@ -195,8 +195,8 @@ namespace GoldOutApp.MyControls
             // 
             // lbAgree
             // 
-            this.lbAgree.Font = new System.Drawing.Font("宋体", 14F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
-            this.lbAgree.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(67)), ((System.Byte)(78)), ((System.Byte)(96)));
+            this.lbAgree.Font = new System.Drawing.Font("宋体", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 0);
+            this.lbAgree.ForeColor = System.Drawing.Color.FromArgb(67, 78, 96);
             this.lbAgree.Location = new System.Drawing.Point(6, 72);
             this.lbAgree.Name = "lbAgree";
             this.lbAgree.Size = new System.Drawing.Size(481, 17);

@@ -120,7 +120,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 			// 
 			// comboCommodity_co
 			// 
-			this.comboCommodity_co.ArrowColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.comboCommodity_co.ArrowColor = System.Drawing.Color.FromArgb(0, 0, 0);
 			this.comboCommodity_co.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
 			this.comboCommodity_co.FormattingEnabled = true;
 			this.comboCommodity_co.Location = new System.Drawing.Point(87, 25);
@@ -132,7 +132,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 			// 
 			// numericPrice_co
 			// 
-			this.numericPrice_co.ArrowColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.numericPrice_co.ArrowColor = System.Drawing.Color.FromArgb(0, 0, 0);
 			this.numericPrice_co.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.numericPrice_co.Location = new System.Drawing.Point(87, 104);
 			this.numericPrice_co.Maximum = new decimal(new int[] {
@@ -147,7 +147,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 			// 
 			// numericQty_co
 			// 
-			this.numericQty_co.ArrowColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.numericQty_co.ArrowColor = System.Drawing.Color.FromArgb(0, 0, 0);
 			this.numericQty_co.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.numericQty_co.Location = new System.Drawing.Point(87, 142);
 			this.numericQty_co.Maximum = new decimal(new int[] {
@@ -194,7 +194,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 			// 
 			// comboName_co
 			// 
-			this.comboName_co.ArrowColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
+			this.comboName_co.ArrowColor = System.Drawing.Color.FromArgb(0, 0, 0);
 			this.comboName_co.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
 			this.comboName_co.FormattingEnabled = true;
 			this.comboName_co.Location = new System.Drawing.Point(87, 65);

@@ -10,6 +10,7 @@ using TradeClientApp.Zenvovel.ISSUE.Library;
 using TradeClientApp.Zenvovel.ISSUE.Operator.Manager;
 using TradeInterface.Zenvovel.ISSUE.DataVO;
 using ToolsLibrary.util;
+using static GoldOutApp.Lib.InterFace;
 
 namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 {
@@ -709,14 +710,14 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
 
             labNewest.ForeColor = ColorSet(commData.Last, commData.PrevClear);
             labNewest.Text = ToString(commData.Last, tradeCoefficient);
-            double GrowDegree = this.GrowDegree(commData);
+            double growDegree = GrowDegree(commData);
             // Rises use HighColor and falls LowColor, measured against zero.
-            labGrowDegree.ForeColor = ColorSet(GrowDegree, 0);
-            if (GrowDegree != 0)
+            labGrowDegree.ForeColor = ColorSet(growDegree, 0);
+            if (growDegree != 0)
             {
                 // The ratio is shown as a percentage with the price decimal count. For example
                 // Last 105 and PrevClear 100 give 0.05, shown as "5.00%" when two decimals apply.
-                labGrowDegree.Text = ((GrowDegree * 100).ToString("f" + tradeCoefficient)) + "%";
+                labGrowDegree.Text = (growDegree * 100).ToString("f" + tradeCoefficient) + "%";
             }
             else
             {
@@ -770,7 +771,7 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
             {
                 commodityCode = market + "_" + commodityCode;
             }
-            GoldOutApp.Lib.InterFace.CommodityInfoEventArgs e = new GoldOutApp.Lib.InterFace.CommodityInfoEventArgs(commodityCode, "MinLineEvent");
+            CommodityInfoEventArgs e = new CommodityInfoEventArgs(commodityCode, "MinLineEvent");
             linkageCallBack(e);
         }
 
@@ -800,18 +801,18 @@ namespace TradeClientApp.Zenvovel.ISSUE.MyControl
         private double GrowDegree(CommData commData)
         {
 
-            double GrowDegree = 0;
+            double growDegree = 0;
             // A zero previous clearing price would divide by zero, so the change stays 0.
             if (commData.PrevClear != 0)
             {
-                GrowDegree = (commData.Last - commData.PrevClear) / commData.PrevClear;
+                growDegree = (commData.Last - commData.PrevClear) / commData.PrevClear;
             }
             // No last trade yet counts as no change, even when PrevClear is set.
             if (commData.Last == 0)
             {
-                GrowDegree = 0;
+                growDegree = 0;
             }
-            return GrowDegree;
+            return growDegree;
         }
 
     }
